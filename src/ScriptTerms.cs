@@ -268,10 +268,7 @@ public static class ScriptTerms {
 		public const string SpeedOTLine = "Description/Spell/SpeedOTLine";
 		public const string StatusEffectWhileFearedLine = "Description/Spell/StatusEffectWhileFearedLine";
 
-		/// <summary>
-		/// The value is the string that is looked up, whatever the constant is called.
-		/// </summary>
-		public const string ImpactTypeDamage = "Description/Spell/StatusEffectWhileFearedLine";
+		public const string ImpactTypeDamage = "Description/Spell/ImpactTypeDamage";
 		public const string ImpactTypeForce = "Description/Spell/ImpactTypeForce";
 		public const string ImpactTypeTemperature = "Description/Spell/ImpactTypeTemperature";
 		public const string ImpactTypeLife = "Description/Spell/ImpactTypeLife";

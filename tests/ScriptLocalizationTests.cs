@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+using System.Reflection;
 using I2.Loc;
 using Xunit;
 
@@ -58,6 +61,32 @@ namespace I2.Loc.Tests
 
             LocalizationManager.CurrentLanguage = "German";
             Assert.Null(ScriptLocalization.Item.Wood);
+        }
+
+        [Fact]
+        public void EachPropertyReadsTheTermOfTheConstantOfTheSameName()
+        {
+            FieldInfo[] constants = typeof(ScriptTerms).GetNestedTypes()
+                .SelectMany(table => table.GetFields()).ToArray();
+            LocalizationManager.LoadSource("Key\tEnglish\n" + string.Concat(
+                constants.Select(constant => constant.GetValue(null) + "\t" + constant.GetValue(null) + "\n")));
+
+            int compared = 0;
+            foreach (Type table in typeof(ScriptLocalization).GetNestedTypes())
+            {
+                Type terms = typeof(ScriptTerms).GetNestedType(table.Name);
+                foreach (PropertyInfo property in table.GetProperties())
+                {
+                    FieldInfo constant = terms?.GetField(property.Name);
+                    if (constant != null)
+                    {
+                        Assert.True(Equals(constant.GetValue(null), property.GetValue(null)),
+                            table.Name + "." + property.Name + " reads " + property.GetValue(null));
+                        compared++;
+                    }
+                }
+            }
+            Assert.True(compared > 400);
         }
     }
 }
